@@ -1,0 +1,112 @@
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using System;
+using System.Windows.Forms;
+using static Microsoft.VisualBasic.Strings;
+
+namespace CalCalculator;
+
+public partial class Form1
+{
+    public Form1()
+    {
+        InitializeComponent();
+    }
+
+    private void RButtonCurrent_CheckedChanged(object sender, EventArgs e)
+    {
+        TextSensorLow.Text = "4";
+        TextSensorHigh.Text = "20";
+    }
+
+    private void RButtonVoltage_CheckedChanged(object sender, EventArgs e)
+    {
+        TextSensorLow.Text = "0";
+        TextSensorHigh.Text = "5";
+    }
+
+    private void TextPhysLow_KeyPress(object sender, KeyPressEventArgs e)
+    {
+        string text = ((Control)sender).Text;
+        bool isSeparator = e.KeyChar == '.' || e.KeyChar == ',';
+        bool hasSeparator = text.IndexOf(".") != -1 || text.IndexOf(",") != -1;
+        // Key code 8 is Backspace. A separator is accepted only if the text has none yet, and a
+        // minus sign is rejected, so negative values cannot be typed. Pasted text does not raise
+        // KeyPress.
+        e.Handled = !(char.IsDigit(e.KeyChar) || e.KeyChar == (char)8 || (isSeparator && !hasSeparator));
+    }
+
+    private void TextPhysHigh_KeyPress(object sender, KeyPressEventArgs e)
+    {
+        string text = ((Control)sender).Text;
+        bool isSeparator = e.KeyChar == '.' || e.KeyChar == ',';
+        bool hasSeparator = text.IndexOf(".") != -1 || text.IndexOf(",") != -1;
+        e.Handled = !(char.IsDigit(e.KeyChar) || e.KeyChar == (char)8 || (isSeparator && !hasSeparator));
+    }
+
+    private void ButtonCalculate_Click(object sender, EventArgs e)
+    {
+        // TryParse uses the current culture, so whether '.' or ',' counts as the decimal point
+        // depends on the system settings.
+        if (!decimal.TryParse(TextPhysLow.Text, out var physLow))
+        {
+            MessageBox.Show("Please enter a valid number.");
+            return;
+        }
+
+        if (!decimal.TryParse(TextPhysHigh.Text, out var physHigh))
+        {
+            MessageBox.Show("Please enter a valid number.");
+            return;
+        }
+
+        if (!decimal.TryParse(TextSensorLow.Text, out var sensorLow))
+        {
+            MessageBox.Show("Please enter a valid number.");
+            return;
+        }
+
+        if (!decimal.TryParse(TextSensorHigh.Text, out var sensorHigh))
+        {
+            MessageBox.Show("Please enter a valid number.");
+            return;
+        }
+
+        decimal offset;
+        decimal unitFactor;
+        decimal gain;
+        // When neither radio button is checked, the voltage factor is used.
+        if (RButtonCurrent.Checked)
+        {
+            unitFactor = new decimal(20345, 0, 0, isNegative: false, 6);
+        }
+        else
+        {
+            unitFactor = new decimal(48823, 0, 0, isNegative: false, 7);
+        }
+
+        decimal sensorHighScaled = decimal.Divide(sensorHigh, unitFactor);
+        // Gain is unitFactor × (physHigh − physLow) / (sensorHigh − sensorLow); equal sensor
+        // values throw DivideByZeroException. Example: current, physical 0–100, sensor 4–20 gives
+        // 0.020345 × 100 / 16 = 0.12715625.
+        gain = decimal.Divide(decimal.Multiply(unitFactor, decimal.Subtract(physHigh, physLow)), decimal.Subtract(sensorHigh, sensorLow));
+        gain = Math.Round(gain, 8);
+        // The offset uses the already rounded gain, so it carries that rounding error. With the
+        // example above, 100 − 0.12715625 × (20 / 0.020345) = −25.0.
+        offset = decimal.Subtract(physHigh, decimal.Multiply(gain, sensorHighScaled));
+        offset = Math.Round(offset, 1);
+        string offsetText = offset.ToString();
+        string gainText = gain.ToString();
+        gainText = gainText.TrimEnd('0');
+        TextCoefficient1.Text = offsetText;
+        TextCoefficient2.Text = gainText;
+        // The third and fourth coefficients are always written as zero.
+        TextCoefficient3.Text = Conversions.ToString(0);
+        TextCoefficient4.Text = Conversions.ToString(0);
+    }
+
+    private void ButtonExit_Click(object sender, EventArgs e)
+    {
+        Application.Exit();
+    }
+}
