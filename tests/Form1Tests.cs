@@ -1,9 +1,9 @@
 using System.Globalization;
 using System.Reflection;
 using System.Threading;
-using Timer = System.Windows.Forms.Timer;
 using System.Windows.Forms;
 using Xunit;
+using Timer = System.Windows.Forms.Timer;
 
 namespace CalCalculator.Tests;
 
