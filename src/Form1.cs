@@ -1,6 +1,7 @@
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 using static Microsoft.VisualBasic.Strings;
 
@@ -46,29 +47,35 @@ public partial class Form1
 
     private void ButtonCalculate_Click(object sender, EventArgs e)
     {
-        // TryParse uses the current culture, so whether '.' or ',' counts as the decimal point
-        // depends on the system settings.
-        if (!decimal.TryParse(TextPhysLow.Text, out var physLow))
+        // Both '.' and ',' are read as the decimal point, as KeyPress accepts either as the one
+        // separator.
+        if (!decimal.TryParse(TextPhysLow.Text.Replace(',', '.'), NumberStyles.Number, CultureInfo.InvariantCulture, out var physLow))
         {
             MessageBox.Show("Please enter a valid number.");
             return;
         }
 
-        if (!decimal.TryParse(TextPhysHigh.Text, out var physHigh))
+        if (!decimal.TryParse(TextPhysHigh.Text.Replace(',', '.'), NumberStyles.Number, CultureInfo.InvariantCulture, out var physHigh))
         {
             MessageBox.Show("Please enter a valid number.");
             return;
         }
 
-        if (!decimal.TryParse(TextSensorLow.Text, out var sensorLow))
+        if (!decimal.TryParse(TextSensorLow.Text.Replace(',', '.'), NumberStyles.Number, CultureInfo.InvariantCulture, out var sensorLow))
         {
             MessageBox.Show("Please enter a valid number.");
             return;
         }
 
-        if (!decimal.TryParse(TextSensorHigh.Text, out var sensorHigh))
+        if (!decimal.TryParse(TextSensorHigh.Text.Replace(',', '.'), NumberStyles.Number, CultureInfo.InvariantCulture, out var sensorHigh))
         {
             MessageBox.Show("Please enter a valid number.");
+            return;
+        }
+
+        if (sensorHigh == sensorLow)
+        {
+            MessageBox.Show("Sensor low and high values must differ.");
             return;
         }
 
@@ -86,9 +93,8 @@ public partial class Form1
         }
 
         decimal sensorHighScaled = decimal.Divide(sensorHigh, unitFactor);
-        // Gain is unitFactor × (physHigh − physLow) / (sensorHigh − sensorLow); equal sensor
-        // values throw DivideByZeroException. Example: current, physical 0–100, sensor 4–20 gives
-        // 0.020345 × 100 / 16 = 0.12715625.
+        // Gain is unitFactor × (physHigh − physLow) / (sensorHigh − sensorLow). Example:
+        // current, physical 0–100, sensor 4–20 gives 0.020345 × 100 / 16 = 0.12715625.
         gain = decimal.Divide(decimal.Multiply(unitFactor, decimal.Subtract(physHigh, physLow)), decimal.Subtract(sensorHigh, sensorLow));
         gain = Math.Round(gain, 8);
         // The offset uses the already rounded gain, so it carries that rounding error. With the
@@ -96,8 +102,7 @@ public partial class Form1
         offset = decimal.Subtract(physHigh, decimal.Multiply(gain, sensorHighScaled));
         offset = Math.Round(offset, 1);
         string offsetText = offset.ToString();
-        string gainText = gain.ToString();
-        gainText = gainText.TrimEnd('0');
+        string gainText = gain.ToString("0.########");
         TextCoefficient1.Text = offsetText;
         TextCoefficient2.Text = gainText;
         // The third and fourth coefficients are always written as zero.

@@ -81,6 +81,7 @@ public class Form1Tests
     [Theory]
     [InlineData(false, "0", "100", "-25.0", "0.12715625")]
     [InlineData(true, "10", "50", "10.0", "0.0390584")]
+    [InlineData(false, "0", "100,0", "-25.0", "0.12715625")]
     public void CalculateWritesOffsetAndGain(bool voltage, string physLow, string physHigh, string offset, string gain)
     {
         using var form = ShownForm();
@@ -93,18 +94,19 @@ public class Form1Tests
     }
 
     [Theory]
-    [InlineData("TextPhysLow", "")]
-    [InlineData("TextPhysHigh", "abc")]
-    [InlineData("TextSensorLow", "")]
-    [InlineData("TextSensorHigh", "x")]
-    public void CalculateRejectsInvalidNumber(string field, string text)
+    [InlineData("TextPhysLow", "", "Please enter a valid number.")]
+    [InlineData("TextPhysHigh", "abc", "Please enter a valid number.")]
+    [InlineData("TextSensorLow", "", "Please enter a valid number.")]
+    [InlineData("TextSensorHigh", "x", "Please enter a valid number.")]
+    [InlineData("TextSensorHigh", "4", "Sensor low and high values must differ.")]
+    public void CalculateRejectsInvalidNumber(string field, string text, string message)
     {
         using var form = ShownForm();
         form.RButtonCurrent.Checked = true;
         form.TextPhysLow.Text = "0";
         form.TextPhysHigh.Text = "100";
         form.Controls.Find(field, true)[0].Text = text;
-        Assert.Equal("Please enter a valid number.", ClickCalculate(form));
+        Assert.Equal(message, ClickCalculate(form));
         Assert.Equal("", form.TextCoefficient1.Text + form.TextCoefficient2.Text + form.TextCoefficient3.Text + form.TextCoefficient4.Text);
     }
 
