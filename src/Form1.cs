@@ -85,21 +85,20 @@ public partial class Form1
         // When neither radio button is checked, the voltage factor is used.
         if (RButtonCurrent.Checked)
         {
-            unitFactor = new decimal(20345, 0, 0, isNegative: false, 6);
+            unitFactor = 0.020345m;
         }
         else
         {
-            unitFactor = new decimal(48823, 0, 0, isNegative: false, 7);
+            unitFactor = 0.0048823m;
         }
 
-        decimal sensorHighScaled = decimal.Divide(sensorHigh, unitFactor);
-        // Gain is unitFactor × (physHigh − physLow) / (sensorHigh − sensorLow). Example:
-        // current, physical 0–100, sensor 4–20 gives 0.020345 × 100 / 16 = 0.12715625.
-        gain = decimal.Divide(decimal.Multiply(unitFactor, decimal.Subtract(physHigh, physLow)), decimal.Subtract(sensorHigh, sensorLow));
+        decimal sensorHighScaled = sensorHigh / unitFactor;
+        // Example: current, physical 0–100, sensor 4–20 gives 0.020345 × 100 / 16 = 0.12715625.
+        gain = unitFactor * (physHigh - physLow) / (sensorHigh - sensorLow);
         gain = Math.Round(gain, 8);
         // The offset uses the already rounded gain, so it carries that rounding error. With the
         // example above, 100 − 0.12715625 × (20 / 0.020345) = −25.0.
-        offset = decimal.Subtract(physHigh, decimal.Multiply(gain, sensorHighScaled));
+        offset = physHigh - gain * sensorHighScaled;
         offset = Math.Round(offset, 1);
         string offsetText = offset.ToString();
         string gainText = gain.ToString("0.########");
