@@ -1,9 +1,6 @@
-using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Globalization;
 using System.Windows.Forms;
-using static Microsoft.VisualBasic.Strings;
 
 namespace CalCalculator;
 
@@ -31,10 +28,9 @@ public partial class Form1
         string text = ((Control)sender).Text;
         bool isSeparator = e.KeyChar == '.' || e.KeyChar == ',';
         bool hasSeparator = text.IndexOf(".") != -1 || text.IndexOf(",") != -1;
-        // Key code 8 is Backspace. A separator is accepted only if the text has none yet, and a
-        // minus sign is rejected, so negative values cannot be typed. Pasted text does not raise
-        // KeyPress.
-        e.Handled = !(char.IsDigit(e.KeyChar) || e.KeyChar == (char)8 || (isSeparator && !hasSeparator));
+        // A separator is accepted only if the text has none yet, and a minus sign is rejected, so
+        // negative values cannot be typed. Pasted text does not raise KeyPress.
+        e.Handled = !(char.IsDigit(e.KeyChar) || e.KeyChar == (char)Keys.Back || (isSeparator && !hasSeparator));
     }
 
     private void TextPhysHigh_KeyPress(object sender, KeyPressEventArgs e)
@@ -42,7 +38,7 @@ public partial class Form1
         string text = ((Control)sender).Text;
         bool isSeparator = e.KeyChar == '.' || e.KeyChar == ',';
         bool hasSeparator = text.IndexOf(".") != -1 || text.IndexOf(",") != -1;
-        e.Handled = !(char.IsDigit(e.KeyChar) || e.KeyChar == (char)8 || (isSeparator && !hasSeparator));
+        e.Handled = !(char.IsDigit(e.KeyChar) || e.KeyChar == (char)Keys.Back || (isSeparator && !hasSeparator));
     }
 
     private void ButtonCalculate_Click(object sender, EventArgs e)
@@ -79,9 +75,7 @@ public partial class Form1
             return;
         }
 
-        decimal offset;
         decimal unitFactor;
-        decimal gain;
         // When neither radio button is checked, the voltage factor is used.
         if (RButtonCurrent.Checked)
         {
@@ -94,19 +88,17 @@ public partial class Form1
 
         decimal sensorHighScaled = sensorHigh / unitFactor;
         // Example: current, physical 0–100, sensor 4–20 gives 0.020345 × 100 / 16 = 0.12715625.
-        gain = unitFactor * (physHigh - physLow) / (sensorHigh - sensorLow);
+        decimal gain = unitFactor * (physHigh - physLow) / (sensorHigh - sensorLow);
         gain = Math.Round(gain, 8);
         // The offset uses the already rounded gain, so it carries that rounding error. With the
         // example above, 100 − 0.12715625 × (20 / 0.020345) = −25.0.
-        offset = physHigh - gain * sensorHighScaled;
+        decimal offset = physHigh - gain * sensorHighScaled;
         offset = Math.Round(offset, 1);
-        string offsetText = offset.ToString();
-        string gainText = gain.ToString("0.########");
-        TextCoefficient1.Text = offsetText;
-        TextCoefficient2.Text = gainText;
+        TextCoefficient1.Text = offset.ToString();
+        TextCoefficient2.Text = gain.ToString("0.########");
         // The third and fourth coefficients are always written as zero.
-        TextCoefficient3.Text = Conversions.ToString(0);
-        TextCoefficient4.Text = Conversions.ToString(0);
+        TextCoefficient3.Text = "0";
+        TextCoefficient4.Text = "0";
     }
 
     private void ButtonExit_Click(object sender, EventArgs e)
