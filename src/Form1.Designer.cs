@@ -14,7 +14,7 @@ public partial class Form1 : Form
     {
         try
         {
-            if (disposing && components is object)
+            if (disposing && components != null)
             {
                 components.Dispose();
             }
