@@ -41,29 +41,34 @@ public partial class Form1
         e.Handled = !(char.IsDigit(e.KeyChar) || e.KeyChar == (char)Keys.Back || (isSeparator && !hasSeparator));
     }
 
+    // Both '.' and ',' are read as the decimal point, as KeyPress accepts either as the one
+    // separator.
+    private static bool TryReadNumber(string text, out decimal value)
+    {
+        return decimal.TryParse(text.Replace(',', '.'), NumberStyles.Number, CultureInfo.InvariantCulture, out value);
+    }
+
     private void ButtonCalculate_Click(object sender, EventArgs e)
     {
-        // Both '.' and ',' are read as the decimal point, as KeyPress accepts either as the one
-        // separator.
-        if (!decimal.TryParse(TextPhysLow.Text.Replace(',', '.'), NumberStyles.Number, CultureInfo.InvariantCulture, out var physLow))
+        if (!TryReadNumber(TextPhysLow.Text, out var physLow))
         {
             MessageBox.Show("Please enter a valid number.");
             return;
         }
 
-        if (!decimal.TryParse(TextPhysHigh.Text.Replace(',', '.'), NumberStyles.Number, CultureInfo.InvariantCulture, out var physHigh))
+        if (!TryReadNumber(TextPhysHigh.Text, out var physHigh))
         {
             MessageBox.Show("Please enter a valid number.");
             return;
         }
 
-        if (!decimal.TryParse(TextSensorLow.Text.Replace(',', '.'), NumberStyles.Number, CultureInfo.InvariantCulture, out var sensorLow))
+        if (!TryReadNumber(TextSensorLow.Text, out var sensorLow))
         {
             MessageBox.Show("Please enter a valid number.");
             return;
         }
 
-        if (!decimal.TryParse(TextSensorHigh.Text.Replace(',', '.'), NumberStyles.Number, CultureInfo.InvariantCulture, out var sensorHigh))
+        if (!TryReadNumber(TextSensorHigh.Text, out var sensorHigh))
         {
             MessageBox.Show("Please enter a valid number.");
             return;
